@@ -1,8 +1,7 @@
-using Microsoft.Win32;
 using System;
-using System.Reflection.Emit;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using System.Windows.Navigation;
 
 namespace TORTETRO
@@ -22,17 +21,35 @@ namespace TORTETRO
             this.Height = System.Windows.SystemParameters.WorkArea.Height;
             this.Width = System.Windows.SystemParameters.WorkArea.Width;
         }
+
+
+        /// <summary>
+        /// The window has no title bar (WindowStyle None), so dragging anywhere with the left
+        /// button moves it. DragMove throws InvalidOperationException unless the left button is
+        /// down, hence the check.
+        /// </summary>
+        private void window_MouseMove(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            //判断鼠标按下的按键是不是左键
+            if (e.LeftButton == MouseButtonState.Pressed)
+            {
+                DragMove();
+            }
+        }
+
         private void btnClose_Click(object sender, RoutedEventArgs e)
         {
-            Close();
+            this.Close();
         }
 
         private void btnRestore_Click(object sender, RoutedEventArgs e)
         {
-            // The replacement is shown before this window closes, so at least one window stays
-            // open and the default OnLastWindowClose shutdown mode does not end the application.
-            Window1 window = new Window1();
-            window.Show();
+            // The new window is shown before this one closes. With the default shutdown mode the
+            // application exits when its last window closes, so reversing the order would end the
+            // program.
+            Window1 window1 = new Window1();
+            window1.Show();
+            //把自己关了
             Window.GetWindow(this).Close();
         }
 
@@ -43,27 +60,31 @@ namespace TORTETRO
 
         private void rdHome_Click(object sender, RoutedEventArgs e)
         {
-            PagesNavigation1.Navigate(new Uri("Page1.xaml", UriKind.RelativeOrAbsolute));
+            // Resolved against the application's pack URI, so the page must be built into the
+            // assembly at this path. The frame still records each navigation, though its
+            // navigation UI is hidden.
+            PagesNavigation.Navigate(new Uri("Pages/HomePage.xaml", UriKind.RelativeOrAbsolute));
+
         }
 
         private void rdSounds_Click(object sender, RoutedEventArgs e)
         {
-            PagesNavigation1.Navigate(new Uri("Page2.xaml", UriKind.RelativeOrAbsolute));
+            PagesNavigation.Navigate(new Uri("Pages/SoundsPage.xaml", UriKind.RelativeOrAbsolute));
         }
 
         private void rdNotes_Click(object sender, RoutedEventArgs e)
         {
-            PagesNavigation1.Navigate(new Uri("Page3.xaml", UriKind.RelativeOrAbsolute));
+            PagesNavigation.Navigate(new Uri("Pages/NotesPage.xaml", UriKind.RelativeOrAbsolute));
+
         }
 
         private void rdPayment_Click(object sender, RoutedEventArgs e)
         {
-            PagesNavigation1.Navigate(new Uri("Page4.xaml", UriKind.RelativeOrAbsolute));
+            PagesNavigation.Navigate(new Uri("Pages/PaymentPage.xaml", UriKind.RelativeOrAbsolute));
         }
 
-        private void PagesNavigation1_Navigated(object sender, NavigationEventArgs e)
+        private void PagesNavigation_Navigated(object sender, NavigationEventArgs e)
         {
-
         }
 
         private void CheckBox_Checked(object sender, RoutedEventArgs e)
@@ -75,12 +96,19 @@ namespace TORTETRO
         {
            
         }
+
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            // Each switch builds a fresh window, so the page shown here is not carried over.
-            Window10 window10 = new Window10();
-            window10.Show();
-            this.Close();
+            // Shown before closing this window, for the same reason as in btnRestore_Click.
+            Window2 window2 = new Window2();
+            window2.Show();
+            //把自己关了
+            Window.GetWindow(this).Close();
+        }
+
+        private void rdSounds_Checked(object sender, RoutedEventArgs e)
+        {
+
         }
     }
 }

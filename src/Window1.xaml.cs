@@ -43,18 +43,18 @@ namespace TORTETRO
 
         private void rdSounds_Click(object sender, RoutedEventArgs e)
         {
-            PagesNavigation1.Navigate(new Uri("Page4.xaml", UriKind.RelativeOrAbsolute));
+            PagesNavigation1.Navigate(new Uri("Pages/PaymentPage.xaml", UriKind.RelativeOrAbsolute));
         }
 
         private void rdNotes_Click(object sender, RoutedEventArgs e)
         {
             // This window maps its menu buttons to pages differently from MainWindow.
-            PagesNavigation1.Navigate(new Uri("Page2.xaml", UriKind.RelativeOrAbsolute));
+            PagesNavigation1.Navigate(new Uri("Pages/SoundsPage.xaml", UriKind.RelativeOrAbsolute));
         }
 
         private void rdPayment_Click(object sender, RoutedEventArgs e)
         {
-            PagesNavigation1.Navigate(new Uri("Page3.xaml", UriKind.RelativeOrAbsolute));
+            PagesNavigation1.Navigate(new Uri("Pages/NotesPage.xaml", UriKind.RelativeOrAbsolute));
         }
 
         private void PagesNavigation1_Navigated(object sender, NavigationEventArgs e)

@@ -5,6 +5,8 @@ namespace TORTETRO.Pages
     using System;
     using System.Windows;
     using System.Windows.Controls;
+    using 百度;
+    using 计算方式;
 
     public partial class SoundsPage : Page
     {

@@ -184,33 +184,32 @@ namespace TORTETRO
             // InputBox blocks until the dialog closes. It returns an empty string on Cancel as
             // well as on empty input, so the search still opens with an empty q. The two -1
             // arguments leave the dialog at its default position.
-            string x = Interaction.InputBox("请输入微博内容", "", "", -1, -1);
+            string keyword = Interaction.InputBox("请输入微博内容", "", "", -1, -1);
             // EscapeDataString percent-encodes everything outside the unreserved set, so spaces,
             // '&', '#' and non-ASCII text cannot split the query. For example, 'a b&c' becomes
             // 'a%20b%26c'.
-            System.Diagnostics.Process.Start(new ProcessStartInfo("https://s.weibo.com/weibo?q=" + Uri.EscapeDataString(x)));
+            System.Diagnostics.Process.Start(new ProcessStartInfo("https://s.weibo.com/weibo?q=" + Uri.EscapeDataString(keyword)));
         }
 
         private void Button_Click_171(object sender, RoutedEventArgs e)
         {
-            string u = Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
+            string keyword = Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
             // The keyword goes into the path directly after the letter q, and the fixed query
             // string follows it.
-            var a = "https://so.youku.com/search_video/q";
-            var c = "?searchfrom=1";
+            var prefix = "https://so.youku.com/search_video/q";
+            var suffix = "?searchfrom=1";
             // Escaping matters here because the keyword sits in the path: an unescaped '/' or '?'
             // would change the path or start the query early. Example: 'a b/c' gives
             // …/qa%20b%2Fc?searchfrom=1, and empty input gives …/q?searchfrom=1.
-            var turlm = a + Uri.EscapeDataString(u) + c;
-            System.Diagnostics.Process.Start(new ProcessStartInfo(turlm));
+            System.Diagnostics.Process.Start(new ProcessStartInfo(prefix + Uri.EscapeDataString(keyword) + suffix));
         }
 
         private void Button_Click_181(object sender, RoutedEventArgs e)
         {
-            string v = Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
+            string keyword = Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
             // Cancelled or empty input yields keyword= with no value, and the search page still
             // opens.
-            System.Diagnostics.Process.Start(new ProcessStartInfo("https://search.bilibili.com/all?keyword=" + Uri.EscapeDataString(v)));
+            System.Diagnostics.Process.Start(new ProcessStartInfo("https://search.bilibili.com/all?keyword=" + Uri.EscapeDataString(keyword)));
         }
 
         private void Button_Click_191(object sender, RoutedEventArgs e)
@@ -353,12 +352,10 @@ namespace TORTETRO
 
         private void Button_Click_2123(object sender, RoutedEventArgs e)
         {
-            string u = Interaction.InputBox("请输入图片关键字", "", "", -1, -1);
-            var a = "https://cn.bing.com/images/search?q=";
+            string keyword = Interaction.InputBox("请输入图片关键字", "", "", -1, -1);
             // Cancelled or empty input yields q= with no value. Non-ASCII keywords are sent as
             // UTF-8 percent sequences.
-            var turlm = a + Uri.EscapeDataString(u);
-            System.Diagnostics.Process.Start(new ProcessStartInfo(turlm));
+            System.Diagnostics.Process.Start(new ProcessStartInfo("https://cn.bing.com/images/search?q=" + Uri.EscapeDataString(keyword)));
         }
 
         /// <summary>

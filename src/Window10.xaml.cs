@@ -210,11 +210,11 @@ namespace TORTETRO
             string input = Microsoft.VisualBasic.Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
             // The keyword is appended straight after "q" in the path with no separator, so "猫"
             // gives ".../search_video/q%E7%8C%AB?searchfrom=1".
-            string search = "https://so.youku.com/search_video/q";
-            string Decorate = "?searchfrom=1";
+            string prefix = "https://so.youku.com/search_video/q";
+            string suffix = "?searchfrom=1";
             // Escaping also encodes "/" and "?" in the keyword, so it stays inside that one path
             // segment and cannot start the query string ahead of searchfrom.
-            System.Diagnostics.Process.Start(search + Uri.EscapeDataString(input) + Decorate);
+            System.Diagnostics.Process.Start(prefix + Uri.EscapeDataString(input) + suffix);
         }
         private void Button_Click_181(object sender, RoutedEventArgs e)//BiliBili
         {

@@ -218,9 +218,9 @@ namespace TORTETRO
             // string. For example, "red car" yields ".../search_video/qred%20car?searchfrom=1".
             // Because it is path text, the "/" character is encoded as "%2F" and cannot add a path
             // segment.
-            string url1 = "https://so.youku.com/search_video/q";
-            string url2 = "?searchfrom=1";
-            Process.Start(url1 + Uri.EscapeDataString(keyword) + url2);
+            string prefix = "https://so.youku.com/search_video/q";
+            string suffix = "?searchfrom=1";
+            Process.Start(prefix + Uri.EscapeDataString(keyword) + suffix);
         }
 
         private void Button_Click_181(object sender, RoutedEventArgs e)

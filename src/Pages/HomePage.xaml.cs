@@ -191,12 +191,13 @@ namespace TORTETRO.Pages
         private void Button_Click_171(object sender, System.Windows.RoutedEventArgs e)
         {
             string text = Microsoft.VisualBasic.Interaction.InputBox("请输入视频关键字");
-            string url1 = "https://so.youku.com/search_video/q";
-            string url2 = "?searchfrom=1";
+            string prefix = "https://so.youku.com/search_video/q";
+            string suffix = "?searchfrom=1";
             // The keyword is a path segment placed straight after the "q" with no separator, so
             // "cat" gives ".../search_video/qcat?searchfrom=1". EscapeDataString also turns '/'
-            // into %2F, which keeps the keyword in one segment. url2 must stay after the keyword.
-            Process.Start(url1 + System.Uri.EscapeDataString(text) + url2);
+            // into %2F, which keeps the keyword in one segment. The suffix must stay after the
+            // keyword.
+            Process.Start(prefix + System.Uri.EscapeDataString(text) + suffix);
         }
 
         private void Button_Click_181(object sender, System.Windows.RoutedEventArgs e)

@@ -114,15 +114,14 @@ namespace TORTETRO.Pages
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
-            string name;
             // InputBox is modal and returns an empty string when the user cancels, so cancelling
             // still opens the search page with an empty query. The two -1 arguments give the
             // default dialog placement.
-            name = Microsoft.VisualBasic.Interaction.InputBox("请输入图片关键字", "", "", -1, -1);
+            string keyword = Microsoft.VisualBasic.Interaction.InputBox("请输入图片关键字", "", "", -1, -1);
             // EscapeDataString throws on null, hence the fallback to an empty string. It
             // percent-encodes the keyword as UTF-8, so "red car" becomes "red%20car" and "&"
             // becomes "%26", and a keyword cannot add its own query parameters.
-            Process.Start("https://cn.bing.com/images/search?q=" + Uri.EscapeDataString(name ?? ""));
+            Process.Start("https://cn.bing.com/images/search?q=" + Uri.EscapeDataString(keyword ?? ""));
         }
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
@@ -192,33 +191,30 @@ namespace TORTETRO.Pages
 
         private void Button_Click_161(object sender, RoutedEventArgs e)
         {
-            string name;
             // As with the image search, Cancel yields an empty string, which opens a search with
             // no query.
-            name = Microsoft.VisualBasic.Interaction.InputBox("请输入微博内容", "", "", -1, -1);
-            Process.Start("https://s.weibo.com/weibo?q=" + Uri.EscapeDataString(name ?? ""));
+            string keyword = Microsoft.VisualBasic.Interaction.InputBox("请输入微博内容", "", "", -1, -1);
+            Process.Start("https://s.weibo.com/weibo?q=" + Uri.EscapeDataString(keyword ?? ""));
         }
 
         private void Button_Click_171(object sender, RoutedEventArgs e)
         {
-            string name;
-            name = Microsoft.VisualBasic.Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
+            string keyword = Microsoft.VisualBasic.Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
             // The keyword goes into the path right after "q", not into a query string.
-            string url1 = "https://so.youku.com/search_video/q";
-            string url2 = "?searchfrom=1";
+            string prefix = "https://so.youku.com/search_video/q";
+            string suffix = "?searchfrom=1";
             // Escaping matters more in the path. "/" becomes "%2F" and "?" becomes "%3F", so a
             // keyword cannot split the path or start the query early. For "a b" the result is
             // ".../search_video/qa%20b?searchfrom=1".
-            Process.Start(url1 + Uri.EscapeDataString(name ?? "") + url2);
+            Process.Start(prefix + Uri.EscapeDataString(keyword ?? "") + suffix);
         }
 
         private void Button_Click_181(object sender, RoutedEventArgs e)
         {
-            string name;
-            name = Microsoft.VisualBasic.Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
+            string keyword = Microsoft.VisualBasic.Interaction.InputBox("请输入视频关键字", "", "", -1, -1);
             // Built like the image search, so an empty keyword from Cancel opens the results page
             // with no query.
-            Process.Start("https://search.bilibili.com/all?keyword=" + Uri.EscapeDataString(name ?? ""));
+            Process.Start("https://search.bilibili.com/all?keyword=" + Uri.EscapeDataString(keyword ?? ""));
         }
 
         private void Button_Click_191(object sender, RoutedEventArgs e)

@@ -74,8 +74,8 @@ namespace TORTETRO
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             // The order is the same as above: show the new window first, then close this one.
-            Window10 bu = new Window10();
-            bu.Show();
+            Window10 window10 = new Window10();
+            window10.Show();
             Window.GetWindow(this).Close();
         }
     }

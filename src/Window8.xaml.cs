@@ -20,9 +20,7 @@ namespace TORTETRO
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            Random ran=new Random();
-            int RandKey=ran.Next();
-            label1.Content = "随机数为："+RandKey.ToString();
+            label1.Content = "随机数为：" + new Random().Next();
         }
     }
 }
